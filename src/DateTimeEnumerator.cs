@@ -245,10 +245,9 @@ namespace DateTimeZone
       }
       else if (DateTimePropertyType.Minute == PropertyType && mightBeCloseToChange)
       {
-        // For minutes, the start border is matched one minute ahead of current, but the end border
-        // one minute behind it.
+        // For minutes, both borders are matched one minute ahead of current.
         mightBeCloseToChange = (dstBorders.DstStart == current.AddMinutes(1))
-                               || (dstBorders.DstEnd == current.AddMinutes(-1));        
+                               || (dstBorders.DstEnd == current.AddMinutes(1));        
       }
 
       return mightBeCloseToChange;

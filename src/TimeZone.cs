@@ -100,8 +100,9 @@ namespace DateTimeZone
       this.hourOffset = (int)offset;
       
       // Exact double comparison works here because 0.25, 0.5 and 0.75 are exact binary fractions.
-      // 5.75 - 5 is exactly 0.75, which gives 45 minutes. Any other remainder gives 0.
-      double tempMinuteOffset = offset - hourOffset;
+      // 5.75 - 5 is exactly 0.75, which gives 45 minutes. Any other remainder gives 0. A negative
+      // offset gets negative minutes, so -3.5 gives -3 hours and -30 minutes.
+      double tempMinuteOffset = Math.Abs(offset - hourOffset);
       if (tempMinuteOffset == 0.25)
         minuteOffset = 15;
       else if (tempMinuteOffset == 0.5)
@@ -110,6 +111,8 @@ namespace DateTimeZone
         minuteOffset = 45;
       else
         minuteOffset = 0;
+      if (offset < 0)
+        minuteOffset = -minuteOffset;
       
       this.defaultTimeZoneId = defaultTimeZoneID;
       summerChange = new DaylightSavingTime(
@@ -225,7 +228,8 @@ namespace DateTimeZone
     }
     #region private methods
     /// <summary>
-    /// Only the first '+' is looked for, and '-' is searched only when there is no '+'. Every '/'
+    /// Only the first '+' is looked for, and '-' is searched only when there is no '+'. The sign
+    /// is replaced by "__" for '+' and "___" for '-', so "Etc/GMT+8" gives "Etc__GMT__8". Every '/'
     /// becomes "__", so "America/Los_Angeles" gives "America__Los_Angeles".
     /// </summary>
     private string GetFieldName()
@@ -244,7 +248,7 @@ namespace DateTimeZone
       if (indexOf != -1)
       {
         string useAsOperator = (plus) ? twoUnderScore : threeUnderScore;
-        tempName = CanonicalID.Insert(indexOf, useAsOperator);        
+        tempName = CanonicalID.Remove(indexOf, 1).Insert(indexOf, useAsOperator);        
       }
       tempName = tempName.Replace("/", twoUnderScore);
       return tempName;
@@ -283,7 +287,7 @@ namespace DateTimeZone
         DateTime dstEnd = GetDSTEnd(time.Year);
 
         // When the start falls after the end in the same year, the summer period spans the new
-        // year, so the end is taken from the following year instead.
+        // year: a time is in DST after this year's start or up to this year's end.
         if (dstStart < dstEnd)
         {
           if (time <= dstStart)
@@ -292,14 +296,7 @@ namespace DateTimeZone
             return time > dstStart && time <= dstEnd;
         }
         else
-        {
-          // Dst edges lies across year boundary. Check edge in next year.
-          dstEnd = GetDSTEnd(time.Year + 1);
-          if (time <= dstStart)
-            return false;
-          else
-            return time > dstStart && time <= dstEnd;
-        }
+          return time > dstStart || time <= dstEnd;
       }
       else
         return false;

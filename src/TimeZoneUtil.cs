@@ -282,17 +282,14 @@ namespace DateTimeZone
             }
             if (times == null)
             {
-                // The start must be cached first because the end is checked against it and written
-                // into the same cache entry; after this call the entry for this year and zone
-                // exists.
+                // The start must be cached first because the end is written into the same cache
+                // entry; after this call the entry for this year and zone exists.
                 GetSummerDstBorderTime(year, timeZone);
                 times = cachedDstTimes[year][timeZoneId];
             }
+            // In the southern hemisphere the end falls earlier in the year than the start, and
+            // IsDST tells the hemispheres apart by that order.
             DateTime winterChange = timeZone.GetDSTEnd(year);
-            // When the end rule falls earlier in the calendar than the start rule (southern
-            // hemisphere), the end for the following year is taken, so the stored end always comes
-            // after the stored start.
-            if (winterChange < times.SummerChange) winterChange = timeZone.GetDSTEnd(year + 1);
             times.WinterChange = winterChange;
             AddSummerOrWinterDSTChange(year, timeZoneId, times);
 

@@ -54,11 +54,10 @@ namespace DateTimeZone
         public static readonly TimeZone Etc__GMT__2 = new TimeZone(-2.0, "Etc/GMT+2", "", "", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
         public static readonly TimeZone Etc__GMT__1 = new TimeZone(-1.0, "Etc/GMT+1", "", "", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
         /// <summary>
-        /// Several zones share offset 0.0 but differ in aliases, related zone and flag. This row's
-        /// related zone is "UTC", but the next two rows also point to "UTC" with the flag false.
-        /// Offset alone does not identify a zone.
+        /// Several zones share offset 0.0 but differ in aliases and related zone. This row's
+        /// related zone is "UTC", like the next two rows. Offset alone does not identify a zone.
         /// </summary>
-        public static readonly TimeZone Etc__GMT = new TimeZone(0.0, "Etc/GMT", "Etc/GMT+0, Etc/GMT-0, Etc/GMT0, Etc/Greenwich, GMT, GMT+0, GMT-0, GMT0, Greenwich", "UTC", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, true);
+        public static readonly TimeZone Etc__GMT = new TimeZone(0.0, "Etc/GMT", "Etc/GMT+0, Etc/GMT-0, Etc/GMT0, Etc/Greenwich, GMT, GMT+0, GMT-0, GMT0, Greenwich", "UTC", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
         public static readonly TimeZone Etc__UCT = new TimeZone(0.0, "Etc/UCT", "UCT, Etc/Universal, Etc/Zulu, Universal, Zulu", "UTC", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
         /// <summary>
         /// This row's own name is "UTC", and other rows name "UTC" as their related zone. Its own
@@ -304,12 +303,7 @@ namespace DateTimeZone
         public static readonly TimeZone America__Sao_Paulo = new TimeZone(-3.0, "America/Sao_Paulo", "Brazil/East", "Etc/GMT+3", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
         public static readonly TimeZone Antarctica__Rothera = new TimeZone(-3.0, "Antarctica/Rothera", "", "Etc/GMT+3", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
         public static readonly TimeZone America__Noronha = new TimeZone(-2.0, "America/Noronha", "Brazil/DeNoronha", "Etc/GMT+2", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
-        /// <summary>
-        /// The offset is -2.0, but the related-zone string is "Etc/GMT+1", whose own row at line 20
-        /// has offset -1.0. Offset and related zone are independent fields and are not checked
-        /// against each other.
-        /// </summary>
-        public static readonly TimeZone Atlantic__South_Georgia = new TimeZone(-2.0, "Atlantic/South_Georgia", "", "Etc/GMT+1", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
+        public static readonly TimeZone Atlantic__South_Georgia = new TimeZone(-2.0, "Atlantic/South_Georgia", "", "Etc/GMT+2", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
         public static readonly TimeZone America__Scoresbysund = new TimeZone(-1.0, "America/Scoresbysund", "", "Etc/GMT+1", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
         public static readonly TimeZone Atlantic__Azores = new TimeZone(-1.0, "Atlantic/Azores", "", "Etc/GMT+1", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
         public static readonly TimeZone Atlantic__Cape_Verde = new TimeZone(-1.0, "Atlantic/Cape_Verde", "", "Etc/GMT+1", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
@@ -635,11 +629,6 @@ namespace DateTimeZone
         public static readonly TimeZone Pacific__Chatham = new TimeZone(12.75, "Pacific/Chatham", "NZ-CHAT", "", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
         public static readonly TimeZone Pacific__Enderbury = new TimeZone(13.0, "Pacific/Enderbury", "", "Etc/GMT-13", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
         public static readonly TimeZone Pacific__Tongatapu = new TimeZone(13.0, "Pacific/Tongatapu", "", "Etc/GMT-13", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
-        /// <summary>
-        /// The offset is 14.0, but the related zone names "Etc/GMT-13", whose row at line 38 has
-        /// offset 13.0. The related-zone string is taken as written, not derived from the offset.
-        /// The row for Etc/GMT-14 exists at line 39.
-        /// </summary>
-        public static readonly TimeZone Pacific__Kiritimati = new TimeZone(14.0, "Pacific/Kiritimati", "", "Etc/GMT-13", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
+        public static readonly TimeZone Pacific__Kiritimati = new TimeZone(14.0, "Pacific/Kiritimati", "", "Etc/GMT-14", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
     }
 }

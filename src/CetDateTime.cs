@@ -212,12 +212,11 @@ namespace DateTimeZone {
         }
 
         /// <summary>
-        /// Only a boxed CetDateTime gets past this test, so the UtcDateTime and LocalDateTime
-        /// branches below are never entered; two CET values are compared by their CET wall-clock
-        /// DateTime.
+        /// Boxed UtcDateTime and LocalDateTime values are compared as UTC instants; two CET values
+        /// are compared by their CET wall-clock DateTime.
         /// </summary>
         public int CompareTo(object value) {
-            if (value is CetDateTime) {
+            if (value is CetDateTime || value is UtcDateTime || value is LocalDateTime) {
                 UtcDateTime utcDateTime;
                 if (value is UtcDateTime) {
                     utcDateTime = ConvertToUTC();
@@ -298,11 +297,10 @@ namespace DateTimeZone {
         }
 
         /// <summary>
-        /// The span is taken off the UTC time, and the UTC DateTime is then handed to the DateTime
-        /// constructor, which stores it as CET wall-clock time without conversion.
+        /// The span is taken off as elapsed time, the way AddTimeSpan adds it.
         /// </summary>
         public CetDateTime Subtract(TimeSpan value) {
-            return new CetDateTime(cetDateTime.ConvertToUTC().GetDateTime().Subtract(value));
+            return new CetDateTime(LocalDateTimeInstance.AddTimeSpan(value.Negate()));
         }
 
         public long ToBinary() {
@@ -310,11 +308,11 @@ namespace DateTimeZone {
         }
 
         public Int64 ToFileTime() {
-            return GetDateTime().ToFileTime();
+            return cetDateTime.ToFileTime();
         }
 
         public Int64 ToFileTimeUtc() {
-            return GetDateTime().ToFileTimeUtc();
+            return cetDateTime.ToFileTimeUtc();
         }
 
         /// <summary>

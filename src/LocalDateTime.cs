@@ -475,7 +475,7 @@ namespace DateTimeZone
                     newTime = AdjustForDSTForDailyAdditions(newTime, dstStart, dstEnd, ref isDst, ref addedOneHour);
                 }
                 else
-                    isDst = ((dstStart < newTime) && (newTime < dstEnd));
+                    isDst = IsBetweenDstBorders(newTime, dstStart, dstEnd);
 
                 newLocalDateTime = new LocalDateTime(newTime,
                                                             this.TimeZone,
@@ -544,22 +544,24 @@ namespace DateTimeZone
                     }
                 }
             }
+            else if (remainingDays != 0)
+                newLocalDateTime = newLocalDateTime.AddTimeSpan(new DayFraction(remainingDays).GetTimeSpan());
             return newLocalDateTime;
         }
 
         /// <summary>
         /// modifiedInDST is true only strictly between dstStart and dstEnd. If neither this value
-        /// nor the result is in DST, and the result is no later than one hour after dstStart, the
-        /// result moves forward one hour. addedOneHour then tells the caller that the hour was
-        /// already applied.
+        /// nor the result is in DST, and the result lies in the hour from dstStart that the clock
+        /// skips, the result moves forward one hour. addedOneHour then tells the caller that the
+        /// hour was already applied.
         /// </summary>
         private DateTime AdjustForDSTForDailyAdditions(DateTime modified, DateTime dstStart, DateTime dstEnd, ref bool modifiedInDST, ref bool addedOneHour)
         {
-            modifiedInDST = ((dstStart < modified) && (modified < dstEnd)) ? true : false;
+            modifiedInDST = IsBetweenDstBorders(modified, dstStart, dstEnd);
 
             if ((!this.IsDST) && (!modifiedInDST))
             {
-                if (modified <= dstStart.AddHours(1))
+                if ((dstStart <= modified) && (modified <= dstStart.AddHours(1)))
                 {
                     modified = modified.AddHours(1);
                     addedOneHour = true;
@@ -567,6 +569,17 @@ namespace DateTimeZone
             }
 
             return modified;
+        }
+
+        /// <summary>
+        /// True strictly between the two borders. When the start comes after the end in the year
+        /// (southern zones), DST runs from the start over the new year to the end.
+        /// </summary>
+        private static bool IsBetweenDstBorders(DateTime time, DateTime dstStart, DateTime dstEnd)
+        {
+            if (dstStart < dstEnd)
+                return (dstStart < time) && (time < dstEnd);
+            return (dstStart < time) || (time < dstEnd);
         }
 
         public LocalDateTime AddMonthsToLocalDateTime(int months)
@@ -601,6 +614,9 @@ namespace DateTimeZone
         /// </summary>
         private LocalDateTime AddMonthOrYearHelper(DateTime modified)
         {
+            if (!this.TimeZone.HasDST)
+                return new LocalDateTime(modified, this.TimeZone, false);
+
             DateTime dstStart = this.TimeZone.GetDSTStart(modified.Year);
             DateTime dstEnd = this.TimeZone.GetDSTEnd(modified.Year);
 
@@ -613,7 +629,7 @@ namespace DateTimeZone
                 modified = AdjustForDSTForDailyAdditions(modified, dstStart, dstEnd, ref isDst, ref addedOneHour);
             }
             else
-                isDst = ((dstStart < modified) && (modified < dstEnd));
+                isDst = IsBetweenDstBorders(modified, dstStart, dstEnd);
 
             LocalDateTime returnValue = new LocalDateTime(modified,
                                                                            this.TimeZone,
@@ -1019,9 +1035,9 @@ namespace DateTimeZone
         /// integer - This instance is later in time than value.</returns>
         public int CompareTo(object value)
         {
-            // Anything that is not a boxed LocalDateTime compares as earlier, returning -1. Boxed
-            // values are ordered by their UTC instants.
-            if (value is LocalDateTime)
+            // Anything that is not a boxed LocalDateTime, UtcDateTime or CetDateTime compares as
+            // earlier, returning -1. Boxed values are ordered by their UTC instants.
+            if (value is LocalDateTime || value is UtcDateTime || value is CetDateTime)
             {
                 if (value is UtcDateTime)
                 {
@@ -1083,7 +1099,8 @@ namespace DateTimeZone
 
         public override int GetHashCode()
         {
-            return GetDateTime().GetHashCode();
+            // Built from the UTC instant, which Equals compares.
+            return ConvertToUTC().GetDateTime().GetHashCode();
         }
 
         public string[] GetDateTimeFormats()
@@ -1150,17 +1167,17 @@ namespace DateTimeZone
 
         public long ToFileTime()
         {
-            return GetDateTime().ToFileTime();
+            return ConvertToUTC().GetDateTime().ToFileTime();
         }
 
         public long ToFileTimeUtc()
         {
-            return GetDateTime().ToFileTimeUtc();
+            return ConvertToUTC().GetDateTime().ToFileTimeUtc();
         }
 
         public LocalDateTime ToLocalTime()
         {
-            DateTime netDateTime = GetDateTime().ToLocalTime();
+            DateTime netDateTime = ConvertToUTC().GetDateTime().ToLocalTime();
             return new LocalDateTime(netDateTime.Ticks);
         }
 

@@ -293,9 +293,8 @@ namespace DateTimeZone
 		/// <param name="value"></param>
 		/// <returns>A 32-bit signed integer that indicates the lexical relationship between the two comparands.</returns>
 		public int CompareTo(object value) {
-			// Only a boxed UtcDateTime gets past this test, so the CetDateTime and LocalDateTime
-			// branches are never entered.
-			if (value is UtcDateTime) {
+			// Boxed UtcDateTime, CetDateTime and LocalDateTime values are compared as UTC instants.
+			if (value is UtcDateTime || value is CetDateTime || value is LocalDateTime) {
 				if (value is UtcDateTime) {
 					return GetDateTime().CompareTo(((UtcDateTime)value).GetDateTime());
 				} else {

@@ -528,20 +528,30 @@ namespace DateTimeZone
 
       if (hasDST)
       {
+        // The next border after the date: the end while in DST, else the start. A border that
+        // already passed this year is taken from the next year.
         if (date.IsDST)
         {
-          result = new LocalDateTime(timeZone.GetDSTEnd(date.Year), date.TimeZone);
+          DateTime summerEnd = timeZone.GetDSTEnd(date.Year);
+          if (date.GetDateTime() < summerEnd)
+          {
+            result = new LocalDateTime(summerEnd, date.TimeZone);
+          }
+          else
+          {
+            result = new LocalDateTime(timeZone.GetDSTEnd(date.Year + 1), date.TimeZone);
+          }
         }
         else
         {
           DateTime winterStart = timeZone.GetDSTStart(date.Year);
           if (date.GetDateTime() < winterStart)
           {
-            result = new LocalDateTime(timeZone.GetDSTEnd(date.Year), date.TimeZone);
+            result = new LocalDateTime(winterStart, date.TimeZone);
           }
           else
           {
-            result = new LocalDateTime(timeZone.GetDSTEnd(date.Year + 1), date.TimeZone);
+            result = new LocalDateTime(timeZone.GetDSTStart(date.Year + 1), date.TimeZone);
           }
         }
       }
@@ -1042,7 +1052,8 @@ namespace DateTimeZone
     /// </returns>
     public static int DayInWeek(GalvavikWeek day)
     {
-      return (int) day;
+      // GalvavikWeek numbers Sunday 7, which wraps to 0.
+      return (int) day % TimeConstants.DAYS_IN_WEEK;
     }
 
     /// <summary>
@@ -1362,7 +1373,7 @@ namespace DateTimeZone
       // average on real elapsed time.
       var utcDateTime = new UtcDateTime(DateTimeAverage(date1.ConvertToUTC().GetDateTime(), date2.ConvertToUTC().GetDateTime()));
 
-      return utcDateTime.AsLocalDateTime();
+      return utcDateTime.ToLocalDateTime(resultTimeZone);
     }
 
     /// <summary>
@@ -2461,7 +2472,8 @@ namespace DateTimeZone
                                     , from.Month
                                     , FindLastOccurrenceOfDayInMonth(from.Year
                                                                      , from.Month
-                                                                     , DayOfWeek.Friday));
+                                                                     , DayOfWeek.Friday)
+                                    , from.TimeZone);
 
       // Check if the found date (start) is not before the 'from' date, if so decrease one month and find the
       // last occurrnce of friday for that month.
@@ -2470,7 +2482,7 @@ namespace DateTimeZone
         // The coal month that holds from must end before from, so a boundary on or after from
         // steps back one calendar month.
         start = start.AddMonths(-1);
-        start = new LocalDateTime(start.Year, start.Month, FindLastOccurrenceOfDayInMonth(start.Year, start.Month, DayOfWeek.Friday));
+        start = new LocalDateTime(start.Year, start.Month, FindLastOccurrenceOfDayInMonth(start.Year, start.Month, DayOfWeek.Friday), from.TimeZone);
       }
 
       // previousStart tracks the first day of the coal month that holds until, used for the
@@ -2480,7 +2492,7 @@ namespace DateTimeZone
       // Temporary month value holder; represents the number of months between given date span
       double months = 0;
       // Temporary date for incrementation
-      LocalDateTime iDate = new LocalDateTime(start.Year, start.Month, 1);
+      LocalDateTime iDate = new LocalDateTime(start.Year, start.Month, 1, from.TimeZone);
 
       // Increment start date by one day
       start = start.AddDays(1);
@@ -2497,7 +2509,7 @@ namespace DateTimeZone
         previousStart = start;
 
         // Update 'iDate' found friday
-        start = new LocalDateTime(iDate.Year, iDate.Month, FindLastOccurrenceOfDayInMonth(iDate.Year, iDate.Month, DayOfWeek.Friday));
+        start = new LocalDateTime(iDate.Year, iDate.Month, FindLastOccurrenceOfDayInMonth(iDate.Year, iDate.Month, DayOfWeek.Friday), from.TimeZone);
 
         // Increase start with one day
         start = start.AddDays(1);

@@ -63,7 +63,7 @@ namespace DateTimeZone
     /// <summary>
     /// Last day in weekend
     /// </summary>
-    public const GalvavikWeek LAST_DAY_IN_WEEK_END = GalvavikWeek.Saturday;
+    public const GalvavikWeek LAST_DAY_IN_WEEK_END = GalvavikWeek.Sunday;
 
     /// <summary>
     /// Minimum supported date. Valid dates for Gregorian date type are between 00:00:00 1st of January 1753 and 23:59:59 31st of December 9999

@@ -15,7 +15,7 @@ namespace DateTimeZone
     /// "H:mm", "H:mm:ss", and either with " AM" or " PM" behind it.
     /// </summary>
     private static readonly Regex pattern =
-      new Regex("^([0-9]{1,2}):([0-9]{2})(?::([0-9]{2}))?(?: (AM|PM))?$", RegexOptions.CultureInvariant);
+      new Regex("^([0-9]{1,2}):([0-9]{2})(?::([0-9]{2}))?(?: (AM|PM))?\\z", RegexOptions.CultureInvariant);
 
     private readonly int hour;
     private readonly int minute;

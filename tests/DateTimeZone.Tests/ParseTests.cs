@@ -37,6 +37,7 @@ namespace DateTimeZone.Tests
     [InlineData("12:60")]
     [InlineData("13:00 PM")]
     [InlineData("0:30 AM")]
+    [InlineData("14:30\n")]
     public void MalformedTimeThrowsNamingTheText(string text)
     {
       var error = Assert.Throws<DateTimeZoneException>(() => DateUtil.ParseTimeString(text));

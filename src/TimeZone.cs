@@ -215,7 +215,7 @@ namespace DateTimeZone
       // together.
       String alias = "\"" + Aliases + "\"";
       return "public static readonly TimeZone " +
-        GetFieldName()+ " = new TimeZone(" + Offset + ",\"" + 
+        GetFieldName()+ " = new TimeZone(" + Offset.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",\"" + 
         CanonicalID + "\"," + alias + ",\"" + 
         DefaultTimeZoneID + "\",DayOccurrenceInMonth." +
         SummerChange.DayOccurrenceInMonth + ",DayOfWeek." + 

@@ -150,7 +150,7 @@ namespace DateTimeZone
         /// This row carries a daylight rule with the flag true. The values are read as they stand,
         /// so the table has to be edited here if behaviour for this zone should change.
         /// </summary>
-        public static readonly TimeZone America__Phoenix = new TimeZone(-7.0, "America/Phoenix", "US/Arizona", "Etc/GMT+7", DayOccurrenceInMonth.Second, System.DayOfWeek.Sunday, 3, 2, 0, DayOccurrenceInMonth.First, System.DayOfWeek.Sunday, 10, 2, 0, true);
+        public static readonly TimeZone America__Phoenix = new TimeZone(-7.0, "America/Phoenix", "US/Arizona", "Etc/GMT+7", DayOccurrenceInMonth.Second, System.DayOfWeek.Sunday, 3, 2, 0, DayOccurrenceInMonth.First, System.DayOfWeek.Sunday, 10, 2, 0, false);
         public static readonly TimeZone America__Yellowknife = new TimeZone(-7.0, "America/Yellowknife", "", "Etc/GMT+7", DayOccurrenceInMonth.Second, System.DayOfWeek.Sunday, 3, 2, 0, DayOccurrenceInMonth.First, System.DayOfWeek.Sunday, 10, 2, 0, true);
         /// <summary>
         /// The offset name and the combined standard/daylight name both carry no rule and a false

@@ -45,8 +45,8 @@ namespace DateTimeZone
 			if (localDateTime.Kind == DateTimeKind.Utc) {
 				dateTime = new LocalDateTime(localDateTime, TimeZones.UTC, false);
 			}
-			// The ticks are kept and only the Kind is set to Utc, so a local or unspecified
-			// DateTime is read as UTC without any offset being applied.
+			// A local DateTime is moved to UTC; an unspecified one keeps its ticks and is read as
+			// UTC without any offset being applied.
 			dateTime = new LocalDateTime(ConvertToUTC(localDateTime), timeZone, false);
 		}
 
@@ -56,11 +56,14 @@ namespace DateTimeZone
 		}
 
 		/// <summary>
-		/// Changes only the Kind, never the ticks.
+		/// Converts a local value with the machine zone's offset; for an unspecified value only the
+		/// Kind changes, never the ticks.
 		/// </summary>
 		private static DateTime ConvertToUTC(DateTime value) {
 			if (DateTimeKind.Utc == value.Kind) {
 				return value;
+			} else if (DateTimeKind.Local == value.Kind) {
+				return value.ToUniversalTime();
 			} else {
 				return new DateTime(value.Ticks, DateTimeKind.Utc);
 			}

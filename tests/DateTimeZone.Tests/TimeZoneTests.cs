@@ -108,8 +108,12 @@ namespace DateTimeZone.Tests
     }
 
     [Fact]
-    public void GmtZoneHasNoDaylightSaving()
+    public void ZonesWithoutDaylightSavingKeepStandardTime()
     {
+      var phoenix = new LocalDateTime(2010, 7, 15, 12, 0, 0, TimeZones.America__Phoenix);
+      Assert.False(phoenix.IsDST);
+      Assert.Equal(new DateTime(2010, 7, 15, 19, 0, 0), phoenix.ConvertToUTC().GetDateTime());
+
       var gmt = new LocalDateTime(2007, 1, 1, 0, 0, 0, TimeZones.Etc__GMT);
       Assert.False(gmt.IsDST);
       Assert.Equal(new DateTime(2007, 1, 2), gmt.AddDays(1).GetDateTime());

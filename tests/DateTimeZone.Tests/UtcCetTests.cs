@@ -27,6 +27,8 @@ namespace DateTimeZone.Tests
       Assert.Equal("UTC 2007-03-25 00:00", Text(new UtcDateTime(2007, 3, 25)));
       Assert.Equal("UTC 2007-03-25 00:30", Text(new UtcDateTime(new DateTime(2007, 3, 25, 0, 30, 0, DateTimeKind.Utc))));
       Assert.Equal("UTC 2007-03-25 00:30", Text(new UtcDateTime(new LocalDateTime(2007, 3, 25, 1, 30, 0, TimeZones.CET))));
+      var machineLocal = new DateTime(2007, 7, 10, 12, 0, 0, DateTimeKind.Local);
+      Assert.Equal(machineLocal.ToUniversalTime(), new UtcDateTime(machineLocal).GetDateTime());
 
       Assert.Equal("UTC 2007-03-25 02:30", Text(utc.AddHours(2)));
       Assert.Equal("UTC 2007-03-25 01:00", Text(utc.AddMinutes(30)));

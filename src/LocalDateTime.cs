@@ -330,7 +330,8 @@ namespace DateTimeZone
                 throw new LocalTimeZoneException("Unable to convert System.DateTime instance as the DateTimeKind is unspecified.");
 
 
-            return new LocalDateTime(adjusted, toTimeZone, TimeZoneUtil.IsDST(adjusted, toTimeZone));
+            // The flag comes from the offset applied, so the repeated fall-back hour is told apart.
+            return new LocalDateTime(adjusted, toTimeZone, (adjusted - time).TotalHours > toTimeZone.Offset);
 
         }
 

@@ -59,6 +59,7 @@ namespace DateTimeZone.Tests
       // The repeated hour of the fall-back night: the same wall clock, one hour apart in UTC.
       Assert.Equal("CET 2007-10-28 02:30 (DST)", Text(new UtcDateTime(2007, 10, 28, 0, 30, 0).ConvertTo(TimeZones.CET)));
       Assert.Equal("CET 2007-10-28 02:30", Text(new UtcDateTime(2007, 10, 28, 1, 30, 0).ConvertTo(TimeZones.CET)));
+      Assert.Equal("CET 2007-10-28 02:30", Text(LocalDateTime.ConvertTo(new DateTime(2007, 10, 28, 1, 30, 0, DateTimeKind.Utc), TimeZones.CET)));
       Assert.Equal(new DateTime(2007, 10, 28, 1, 30, 0),
                    new LocalDateTime(2007, 10, 28, 2, 30, 0, TimeZones.CET, false).ConvertToUTC().GetDateTime());
     }

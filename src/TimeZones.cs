@@ -147,8 +147,9 @@ namespace DateTimeZone
         public static readonly TimeZone America__Inuvik = new TimeZone(-7.0, "America/Inuvik", "", "Etc/GMT+7", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
         public static readonly TimeZone America__Mazatlan = new TimeZone(-7.0, "America/Mazatlan", "Mexico/BajaSur", "Etc/GMT+7", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
         /// <summary>
-        /// This row carries a daylight rule with the flag true. The values are read as they stand,
-        /// so the table has to be edited here if behaviour for this zone should change.
+        /// This row carries a daylight rule, but its flag is false, so the zone and its US/Arizona
+        /// alias keep standard time all year. The values are read as they stand, so the table has
+        /// to be edited here if behaviour for this zone should change.
         /// </summary>
         public static readonly TimeZone America__Phoenix = new TimeZone(-7.0, "America/Phoenix", "US/Arizona", "Etc/GMT+7", DayOccurrenceInMonth.Second, System.DayOfWeek.Sunday, 3, 2, 0, DayOccurrenceInMonth.First, System.DayOfWeek.Sunday, 10, 2, 0, false);
         public static readonly TimeZone America__Yellowknife = new TimeZone(-7.0, "America/Yellowknife", "", "Etc/GMT+7", DayOccurrenceInMonth.Second, System.DayOfWeek.Sunday, 3, 2, 0, DayOccurrenceInMonth.First, System.DayOfWeek.Sunday, 10, 2, 0, true);

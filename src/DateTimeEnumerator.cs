@@ -44,7 +44,7 @@ namespace DateTimeZone
     /// Filled lazily, one entry per calendar year reached. It is never cleared, which holds because
     /// TimeZone is readonly.
     /// </summary>
-    private Dictionary<int, DstBoundary> dstBordersPrYear = new Dictionary<int, DstBoundary>();
+    private Dictionary<int, DstBoundary> dstBordersPerYear = new Dictionary<int, DstBoundary>();
     /// <summary>
     /// Internal flag that indicates whether current date time is in summer time or not
     /// </summary>
@@ -224,9 +224,9 @@ namespace DateTimeZone
         // offset 1 with a 2 hour difference marks summer time. Only the Hours and Minutes parts
         // are used.
         TimeSpan daylightSavings = current - utc;
-        double currentOffest = DateUtil.ConvertUtcTimeOffsetToDouble(daylightSavings.Hours, 
+        double currentOffset = DateUtil.ConvertUtcTimeOffsetToDouble(daylightSavings.Hours, 
                                                                      daylightSavings.Minutes);
-        bool isInSummerTime = currentOffest > timeZoneOffset;
+        bool isInSummerTime = currentOffset > timeZoneOffset;
         isCurrentInSummerTime = isInSummerTime;
       }
     }
@@ -258,12 +258,12 @@ namespace DateTimeZone
     {
       DstBoundary dstBorders;
       // Keyed by the year of current, so a range crossing years computes each year's borders once.
-      if (!dstBordersPrYear.TryGetValue(current.Year, out dstBorders))
+      if (!dstBordersPerYear.TryGetValue(current.Year, out dstBorders))
       {
         DateTime dstStart = TimeZoneUtil.GetSummerDstBorderTime(current.Year, this.TimeZone);
         DateTime dstEnd = TimeZoneUtil.GetWinterDstBorderTime(current.Year, this.TimeZone);
         dstBorders = new DstBoundary(current.Year, dstStart, dstEnd);
-        dstBordersPrYear.Add(current.Year, dstBorders);        
+        dstBordersPerYear.Add(current.Year, dstBorders);        
       }
       return dstBorders;
     }

@@ -544,10 +544,10 @@ namespace DateTimeZone
         }
         else
         {
-          DateTime winterStart = timeZone.GetDSTStart(date.Year);
-          if (date.GetDateTime() < winterStart)
+          DateTime summerStart = timeZone.GetDSTStart(date.Year);
+          if (date.GetDateTime() < summerStart)
           {
-            result = new LocalDateTime(winterStart, date.TimeZone);
+            result = new LocalDateTime(summerStart, date.TimeZone);
           }
           else
           {
@@ -1792,9 +1792,9 @@ namespace DateTimeZone
         GalvavikWeek galvavikDay = GetGalvavikWeekDay(startOfDay.DayOfWeek);
         // The number of days to step back to the first weekday. For example Wednesday (3) minus
         // Monday (1) gives 2, and Sunday (0) gives -1, which wraps to 6.
-        int daysToNextSunday = (int) galvavikDay - (int) GetFirstDayOfWeek();
-        if (daysToNextSunday < 0) daysToNextSunday += 7;
-        DateTime sundayLastWeek = startOfDay.AddDays(-daysToNextSunday);
+        int daysSinceStartOfWeek = (int) galvavikDay - (int) GetFirstDayOfWeek();
+        if (daysSinceStartOfWeek < 0) daysSinceStartOfWeek += 7;
+        DateTime startOfThisWeek = startOfDay.AddDays(-daysSinceStartOfWeek);
 
         int addDays;
         // 1 and -1 move a whole week. Any value other than 2 handled above acts as 0.
@@ -1802,7 +1802,7 @@ namespace DateTimeZone
         else if (-1 == startPeriod) { addDays = -7; }
         else { addDays = 0; }
 
-        return sundayLastWeek.AddDays(addDays);
+        return startOfThisWeek.AddDays(addDays);
       }
     }
     
@@ -1840,23 +1840,23 @@ namespace DateTimeZone
     /// <returns>A vaild <see cref="DateTime" /> where saturday or sunday are not wanted as dates.</returns>
     public static DateTime FindFirstValidWeekDay(int dayOffset, DateTime date)
     {
-      DateTime startOfMonth;
+      DateTime candidateDay;
 
-      bool resultData;
+      bool isWeekend;
 
       do
       {
         // The first candidate is date + dayOffset, not the next day. Saturday and Sunday are
         // skipped forward, so at most two extra steps are taken. Holidays are not checked.
-        startOfMonth = date.AddDays(dayOffset);
+        candidateDay = date.AddDays(dayOffset);
 
-        GalvavikWeek galvavikDay = GetGalvavikWeekDay(startOfMonth.DayOfWeek);
+        GalvavikWeek galvavikDay = GetGalvavikWeekDay(candidateDay.DayOfWeek);
         dayOffset++;
-        resultData = (galvavikDay == GalvavikWeek.Saturday || galvavikDay == GalvavikWeek.Sunday);
-      } while (resultData);
+        isWeekend = (galvavikDay == GalvavikWeek.Saturday || galvavikDay == GalvavikWeek.Sunday);
+      } while (isWeekend);
 
       // Time of day is dropped from the result.
-      return startOfMonth.Date;
+      return candidateDay.Date;
     }
 
     /// <summary>
@@ -2095,8 +2095,8 @@ namespace DateTimeZone
       if (toTimeZone.CanonicalID.Equals(TimeZones.UTC.CanonicalID))
         return utc;
 
-      DateTime getDSTStart = TimeZoneUtil.GetSummerDstBorderTimeInUtc(utc.Year, toTimeZone);
-      DateTime getDSTEnd = TimeZoneUtil.GetWinterDstBorderTimeInUtc(utc.Year, toTimeZone);
+      DateTime dstStart = TimeZoneUtil.GetSummerDstBorderTimeInUtc(utc.Year, toTimeZone);
+      DateTime dstEnd = TimeZoneUtil.GetWinterDstBorderTimeInUtc(utc.Year, toTimeZone);
 
       // If the time span is reversed then check if we're on the default period
       // in the middle of the year or at the end - we are going to base our calculation
@@ -2111,18 +2111,18 @@ namespace DateTimeZone
       // calendar year for south - we need to adjust for the end period to occur in middle
       // of year which is year +1 else the winter start period need to be at end of calendar year
       // so we substract one year to that occurance.
-      if (getDSTStart > getDSTEnd)
+      if (dstStart > dstEnd)
       {
         // For reversed zones, where the start border is later in the year than the end, time up to
         // the end border belongs to the period that began in the previous year. Time after it
         // belongs to the period that ends in the next year.
-        if (utc <= getDSTEnd)
+        if (utc <= dstEnd)
         {
-          getDSTStart = TimeZoneUtil.GetSummerDstBorderTimeInUtc(utc.Year - 1, toTimeZone);
+          dstStart = TimeZoneUtil.GetSummerDstBorderTimeInUtc(utc.Year - 1, toTimeZone);
         }
         else
         {
-          getDSTEnd = TimeZoneUtil.GetWinterDstBorderTimeInUtc(utc.Year + 1, toTimeZone);
+          dstEnd = TimeZoneUtil.GetWinterDstBorderTimeInUtc(utc.Year + 1, toTimeZone);
         }
       }
 
@@ -2130,7 +2130,7 @@ namespace DateTimeZone
 
       // The start border is inclusive and the end border exclusive, so the instant of the end
       // border already gets no extra hour.
-      bool inBetween = (utc >= getDSTStart) && (utc < getDSTEnd);
+      bool inBetween = (utc >= dstStart) && (utc < dstEnd);
 
       // Check if should adjust with one hour, if so calculate a new date with one hours uptick
       if (inBetween)

@@ -77,10 +77,10 @@ namespace DateTimeZone
             this.ticks = ticks;
 
             TimeZone tz;
-            System.TimeZone netCFTZ = System.TimeZone.CurrentTimeZone;
-            string currentSystemTimeZone = netCFTZ.StandardName;
+            System.TimeZone systemTimeZone = System.TimeZone.CurrentTimeZone;
+            string currentSystemTimeZone = systemTimeZone.StandardName;
 
-            TimeSpan currentUtcOffset = netCFTZ.GetUtcOffset(net);
+            TimeSpan currentUtcOffset = systemTimeZone.GetUtcOffset(net);
 
             int hourOffset = currentUtcOffset.Hours;
             int minuteOffset = currentUtcOffset.Minutes;
@@ -88,7 +88,7 @@ namespace DateTimeZone
             // The zone lookup needs the standard offset. So a local time in DST with offset +11:00
             // yields hourOffset 10, and -4:00 yields -5. Offsets like +5:30 split into Hours 5 and
             // Minutes 30.
-            if (netCFTZ.IsDaylightSavingTime(net))
+            if (systemTimeZone.IsDaylightSavingTime(net))
             {
                 // The unspecified time must be adjusted to standard time when 
                 // it is converted
@@ -1452,7 +1452,7 @@ namespace DateTimeZone
             return (!(time1.CompareTo(time2) == 0));
         }
 
-        #region Privt Properties
+        #region Private fields
 
         /// <summary>
         /// The internal representation of the time that the LocalDateTime holds.

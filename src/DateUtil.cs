@@ -1237,10 +1237,10 @@ namespace DateTimeZone
     {
       // Forward distance in days. For example Wednesday (3) to Friday (5) gives 2, and Wednesday
       // to Monday gives 1 - 3 + 7 = 5.
-      if (current < next) return ((int) next - (int) (current));
+      if (current < next) return ((int) next - (int) current);
       if (current > next)
       {
-        return ((int) next - (int) (current)) + 7;
+        return ((int) next - (int) current) + 7;
       }
       if (current == next)
       {
@@ -1280,7 +1280,7 @@ namespace DateTimeZone
     {
       // Backward distance in days. For example Friday (5) back to Thursday (4) gives 1, and Monday
       // (1) back to Friday (5) gives 7 - 4 = 3. The same day gives 7.
-      if (current < previous) return 7 - ((int) previous - (int) (current));
+      if (current < previous) return 7 - ((int) previous - (int) current);
       if (current > previous) return (int) current - (int) previous;
       if (current == previous) return 7;
 
@@ -2161,7 +2161,7 @@ namespace DateTimeZone
       // The DST flag adds one hour to the zone offset, and the sum is subtracted. For example,
       // offset 1 with DST turns 12:00 into 10:00 UTC.
       double offset = timeZone.Offset + dst;
-      DateTime asUtc = new DateTime(dateTime.AddHours((offset*-1)).Ticks, DateTimeKind.Utc);
+      DateTime asUtc = new DateTime(dateTime.AddHours(offset*-1).Ticks, DateTimeKind.Utc);
 
       return asUtc;
     }

@@ -254,7 +254,7 @@ namespace DateTimeZone
         public double GetUtcOffset()
         {
             double offset = TimeZone.Offset;
-            return (this.IsDST ? offset + (double)1.0 : offset);
+            return (this.IsDST ? offset + 1.0 : offset);
         }
 
         public LocalDateTime ConvertTo(TimeZone toTimeZone)
@@ -1136,7 +1136,7 @@ namespace DateTimeZone
 
         public TimeSpan Subtract(LocalDateTime value)
         {
-            if (this.TimeZone.Equals((object)value.TimeZone))
+            if (this.TimeZone.Equals(value.TimeZone))
             {
                 DateTime time = GetDateTime();
                 TimeSpan newSpan = time.Subtract(value.GetDateTime());
@@ -1151,7 +1151,7 @@ namespace DateTimeZone
             }
 
             DateTime thisUtcDateTime = this.ConvertToUTC().GetDateTime();
-            return thisUtcDateTime.Subtract(((LocalDateTime)value).ToUniversalTime().GetDateTime());
+            return thisUtcDateTime.Subtract(value.ToUniversalTime().GetDateTime());
         }
 
         public LocalDateTime Subtract(TimeSpan value)

@@ -15,7 +15,7 @@ namespace DateTimeZone
     public static string GetMonthName(int month)
     {
       if (month <= 0 ||
-        month > 12)
+        month > TimeConstants.MONTHS_IN_YEAR)
       {
         throw new ArgumentException("Month number out of range, must be between 1 and 12. Current value is: " + month);
       }
@@ -57,7 +57,7 @@ namespace DateTimeZone
       // The match is exact and case-sensitive against MONTH_NAMES; IndexOf gives -1 when nothing
       // matches.
       var index = months.IndexOf(month);
-      if (index >= 0 && index < 12)
+      if (index >= 0 && index < TimeConstants.MONTHS_IN_YEAR)
       {
         return index + 1;
       }
@@ -239,7 +239,7 @@ namespace DateTimeZone
     {
       DateTime newDate = GetStartOfFirstWeekInYear(year);
       // Week n starts (n - 1) * 7 days after the first Monday, so week 10 is 63 days after it.
-      DateTime returnValue = newDate.AddDays((weekNumber - 1)*7);
+      DateTime returnValue = newDate.AddDays((weekNumber - 1)*TimeConstants.DAYS_IN_WEEK);
 
       // The round trip through GetWeek rejects week numbers the year does not have, such as 53 in
       // a 52-week year, and also 0 or negative numbers.
@@ -878,7 +878,7 @@ namespace DateTimeZone
         // Weeks
       else if ((TimeUnits.Week == timeUnit))
       {
-        dateTime = dateTime.AddDays(value*7);
+        dateTime = dateTime.AddDays(value*TimeConstants.DAYS_IN_WEEK);
       }
         // Months
       else if ((TimeUnits.Month == timeUnit))
@@ -896,7 +896,7 @@ namespace DateTimeZone
       else if ((TimeUnits.Season == timeUnit))
       {
         // TimeUnits.Season is treated as six months.
-        dateTime = dateTime.AddMonths((int) (6*value));
+        dateTime = dateTime.AddMonths((int) (TimeConstants.MONTHS_IN_SEASON*value));
       }
         // Year
       else if ((TimeUnits.Year == timeUnit))
@@ -946,13 +946,13 @@ namespace DateTimeZone
       int offset = (int) dayOfWeek - (int) startDayOfWeek;
 
       if (0 > offset)
-        offset += 7;
+        offset += TimeConstants.DAYS_IN_WEEK;
 
       // This corresponds to the first day in the year that the offset was applied to
-      int day = 1;
+      int day = TimeConstants.FIRST_DAY_IN_MONTH;
 
       // Now add the ofsset and also find how many days to add to get to the next week nr
-      day = day + (offset + (occurrence - 1)*7);
+      day = day + (offset + (occurrence - 1)*TimeConstants.DAYS_IN_WEEK);
 
       // The day is not checked against the length of the month, so a fifth occurrence can give a
       // number past its last day.
@@ -1240,12 +1240,12 @@ namespace DateTimeZone
       if (current < next) return ((int) next - (int) current);
       if (current > next)
       {
-        return ((int) next - (int) current) + 7;
+        return ((int) next - (int) current) + TimeConstants.DAYS_IN_WEEK;
       }
       if (current == next)
       {
         // The same day gives a full week, never 0, so callers always move forward.
-        return 7;
+        return TimeConstants.DAYS_IN_WEEK;
       }
       throw new DateTimeZoneException(string.Format(UnknownGalvavikWeekDay, current, next));
     }
@@ -1280,9 +1280,9 @@ namespace DateTimeZone
     {
       // Backward distance in days. For example Friday (5) back to Thursday (4) gives 1, and Monday
       // (1) back to Friday (5) gives 7 - 4 = 3. The same day gives 7.
-      if (current < previous) return 7 - ((int) previous - (int) current);
+      if (current < previous) return TimeConstants.DAYS_IN_WEEK - ((int) previous - (int) current);
       if (current > previous) return (int) current - (int) previous;
-      if (current == previous) return 7;
+      if (current == previous) return TimeConstants.DAYS_IN_WEEK;
 
       throw new DateTimeZoneException(string.Format(UnknownGalvavikWeekDay, current, previous));
     }
@@ -1593,11 +1593,11 @@ namespace DateTimeZone
       {
         // Shifts by six months then snaps, so -1 and 1 reach the previous and next season. 2
         // returns midnight of the date itself.
-        date = date.AddMonths(-6);
+        date = date.AddMonths(-TimeConstants.MONTHS_IN_SEASON);
       }
       else if (1 == startPeriod)
       {
-        date = date.AddMonths(6);
+        date = date.AddMonths(TimeConstants.MONTHS_IN_SEASON);
       }
       else if (startPeriod == 2)
       {
@@ -1657,11 +1657,11 @@ namespace DateTimeZone
         // Increase the half year with 1 and calucate
         if (startPeriod == -1)
         {
-          date = date.AddMonths(-6);
+          date = date.AddMonths(-TimeConstants.MONTHS_IN_HALF_YEAR);
         }
         else if (startPeriod == 1)
         {
-          date = date.AddMonths(6);
+          date = date.AddMonths(TimeConstants.MONTHS_IN_HALF_YEAR);
         }
 
         return date;
@@ -1793,13 +1793,13 @@ namespace DateTimeZone
         // The number of days to step back to the first weekday. For example Wednesday (3) minus
         // Monday (1) gives 2, and Sunday (0) gives -1, which wraps to 6.
         int daysSinceStartOfWeek = (int) galvavikDay - (int) GetFirstDayOfWeek();
-        if (daysSinceStartOfWeek < 0) daysSinceStartOfWeek += 7;
+        if (daysSinceStartOfWeek < 0) daysSinceStartOfWeek += TimeConstants.DAYS_IN_WEEK;
         DateTime startOfThisWeek = startOfDay.AddDays(-daysSinceStartOfWeek);
 
         int addDays;
         // 1 and -1 move a whole week. Any value other than 2 handled above acts as 0.
-        if (1 == startPeriod) { addDays = 7; }
-        else if (-1 == startPeriod) { addDays = -7; }
+        if (1 == startPeriod) { addDays = TimeConstants.DAYS_IN_WEEK; }
+        else if (-1 == startPeriod) { addDays = -TimeConstants.DAYS_IN_WEEK; }
         else { addDays = 0; }
 
         return startOfThisWeek.AddDays(addDays);
@@ -1965,7 +1965,7 @@ namespace DateTimeZone
     public static DateTime GetStartOfNextSeason(DateTime date)
     {
       // Season starts are always 1 April or 1 October, so six months on is the other one.
-      return GetStartOfSeason(date).AddMonths(6);
+      return GetStartOfSeason(date).AddMonths(TimeConstants.MONTHS_IN_SEASON);
     }
 
     /// <summary>
@@ -2329,7 +2329,7 @@ namespace DateTimeZone
       else if (dateTimePropertyType == DateTimePropertyType.Year)
       {
         // Years are added as 12 months each.
-        return from.AddMonthsToLocalDateTime(factor*12);
+        return from.AddMonthsToLocalDateTime(factor*TimeConstants.MONTHS_IN_YEAR);
       }
 
       throw new DateTimeZoneException("An unmapped DateTimePropertyType was found: " + dateTimePropertyType);
@@ -2364,7 +2364,7 @@ namespace DateTimeZone
       }
       // Only year and month fields count; days are ignored. For example 31 January to 1 February
       // gives 1, and 1 January to 31 January gives 0.
-      int monthsBetween = GetNumberOfYearsBetweenDates(to, from)*12;
+      int monthsBetween = GetNumberOfYearsBetweenDates(to, from)*TimeConstants.MONTHS_IN_YEAR;
       monthsBetween += to.Month - from.Month;
       return monthsBetween;
     }
@@ -2528,7 +2528,7 @@ namespace DateTimeZone
       // This cannot be reached for spans under one day, because they already returned 1/730 above.
       if ((until.Subtract(from).TotalDays < 1))
       {
-        return 1d/(coalMonthNumberOfDays*24);
+        return 1d/(coalMonthNumberOfDays*TimeConstants.HOURS_IN_DAY);
       }
 
 

@@ -114,7 +114,7 @@ namespace DateTimeZone {
 			// Each step splits off the whole part and scales the remainder to the next unit; for
 			// example 1.5 days gives 1 day and 12 hours, and 0.25 days gives 6 hours.
 			int days = (int)dayField;
-			double dayFraction = dayField % 1 * 24;
+			double dayFraction = dayField % 1 * TimeConstants.HOURS_IN_DAY;
 			int hours = (int)(dayFraction);
 			dayFraction = dayFraction % 1 * 60;
 			int minutes = (int)(dayFraction);

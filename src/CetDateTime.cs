@@ -161,9 +161,7 @@ namespace DateTimeZone {
         /// </summary>
         public static CetDateTime Today {
             get {
-                CetDateTime now = CetDateTime.Now;
-                now = now.Date;
-                return new CetDateTime(now.AsLocalDateTime());
+                return CetDateTime.Now.Date;
             }
         }
 
@@ -217,17 +215,14 @@ namespace DateTimeZone {
         /// </summary>
         public int CompareTo(object value) {
             if (value is CetDateTime || value is UtcDateTime || value is LocalDateTime) {
-                UtcDateTime utcDateTime;
                 if (value is UtcDateTime) {
-                    utcDateTime = ConvertToUTC();
-                    return utcDateTime.GetDateTime().CompareTo(((UtcDateTime)value).GetDateTime());
+                    return ConvertToUTC().GetDateTime().CompareTo(((UtcDateTime)value).GetDateTime());
                 } else {
                     if (value is CetDateTime) {
                         return GetDateTime().CompareTo(((CetDateTime)value).GetDateTime());
                     } else {
                         if (value is LocalDateTime) {
-                            utcDateTime = ConvertToUTC();
-                            return utcDateTime.GetDateTime().CompareTo(
+                            return ConvertToUTC().GetDateTime().CompareTo(
                                 LocalDateTime.ConvertTo(((LocalDateTime)value), TimeZones.UTC).GetDateTime());
                         }
                     }
@@ -292,8 +287,7 @@ namespace DateTimeZone {
         /// the two values is counted in the span.
         /// </summary>
         public TimeSpan Subtract(CetDateTime value) {
-            UtcDateTime utcDateTime = cetDateTime.ConvertToUTC();
-            return utcDateTime.GetDateTime().Subtract(value.ToUniversalTime().GetDateTime());
+            return cetDateTime.ConvertToUTC().GetDateTime().Subtract(value.ToUniversalTime().GetDateTime());
         }
 
         /// <summary>
@@ -321,8 +315,7 @@ namespace DateTimeZone {
         /// </summary>
         public LocalDateTime ToLocalTime() {
             LocalDateTime now = new LocalDateTime(DateTime.Now.Ticks);
-            TimeZone timeZone = now.TimeZone;
-            return LocalDateTime.ConvertTo(AsLocalDateTime(), timeZone);
+            return LocalDateTime.ConvertTo(AsLocalDateTime(), now.TimeZone);
         }
 
         public String ToLongDateString() {

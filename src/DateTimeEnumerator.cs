@@ -226,8 +226,7 @@ namespace DateTimeZone
         TimeSpan daylightSavings = current - utc;
         double currentOffset = DateUtil.ConvertUtcTimeOffsetToDouble(daylightSavings.Hours, 
                                                                      daylightSavings.Minutes);
-        bool isInSummerTime = currentOffset > timeZoneOffset;
-        isCurrentInSummerTime = isInSummerTime;
+        isCurrentInSummerTime = currentOffset > timeZoneOffset;
       }
     }
 

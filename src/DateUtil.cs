@@ -395,8 +395,7 @@ namespace DateTimeZone
     /// </returns>
     public static int GetHours(LocalDateTime from, LocalDateTime next)
     {
-      UtcDateTime utcNext = next.ConvertToUTC();
-      DateTime utcNextDateTime = utcNext.GetDateTime();
+      DateTime utcNextDateTime = next.ConvertToUTC().GetDateTime();
       // Both ends are moved to UTC first, so a DST change between them shows up in the count; a
       // spring-forward night yields 23 hours per day, a fall-back night 25.
       return (int) Math.Ceiling(utcNextDateTime.Subtract(from.ConvertToUTC().GetDateTime()).TotalHours);
@@ -606,9 +605,7 @@ namespace DateTimeZone
     public static DateTime GetLastSundayInOctober(int year)
     {
       // Start at 31 October and walk back; at most six steps are needed.
-      var lastDayOfMonth = new DateTime(year, 10, 31);
-
-      DateTime date = lastDayOfMonth;
+      DateTime date = new DateTime(year, 10, 31);
 
       while (date.DayOfWeek != DayOfWeek.Sunday)
       {
@@ -629,9 +626,7 @@ namespace DateTimeZone
     public static DateTime GetLastSundayInMarch(int year)
     {
       // Start at 31 March and walk back; at most six steps are needed.
-      var lastDayOfMonth = new DateTime(year, 3, 31);
-
-      DateTime date = lastDayOfMonth;
+      DateTime date = new DateTime(year, 3, 31);
 
       while (date.DayOfWeek != DayOfWeek.Sunday)
       {
@@ -1519,9 +1514,7 @@ namespace DateTimeZone
     /// <returns>The start of this season for the given <see cref="DateTime" />.</returns>
     public static DateTime GetStartOfSeason(DateTime date)
     {
-      bool isSummer = IsSummerSeason(date);
-
-      if (isSummer)
+      if (IsSummerSeason(date))
       {
         return new DateTime(date.Year, 4, 1);
       }
@@ -1712,8 +1705,7 @@ namespace DateTimeZone
       int n = 225 - 11*(year%19);
       while (n > 50) n -= 30;
       if (n > 48) n--;
-      int temp = year/4;
-      int c = year + temp + n + 1;
+      int c = year + year/4 + n + 1;
       c %= 7;
       int d = n + 7 - c;
       int month;
@@ -2161,9 +2153,7 @@ namespace DateTimeZone
       // The DST flag adds one hour to the zone offset, and the sum is subtracted. For example,
       // offset 1 with DST turns 12:00 into 10:00 UTC.
       double offset = timeZone.Offset + dst;
-      DateTime asUtc = new DateTime(dateTime.AddHours(offset*-1).Ticks, DateTimeKind.Utc);
-
-      return asUtc;
+      return new DateTime(dateTime.AddHours(offset*-1).Ticks, DateTimeKind.Utc);
     }
 
     /// <summary>
@@ -2184,9 +2174,7 @@ namespace DateTimeZone
       // non-numeric day or year throws FormatException.
       string[] dateString = datePart.Split('-');
       int month = GetMonthNumber(dateString[1]);
-      var date = new DateTime(Convert.ToInt32(dateString[2]), month, Convert.ToInt32(dateString[0]));
-
-      return date;
+      return new DateTime(Convert.ToInt32(dateString[2]), month, Convert.ToInt32(dateString[0]));
     }
 
     /// <summary>

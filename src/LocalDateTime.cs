@@ -351,14 +351,9 @@ namespace DateTimeZone
         /// <returns></returns>
         public LocalDateTime LocalDateTimeConvertedToUTC()
         {
-            DateTime origin = this.DateTime;
+            DateTime converted = DateUtil.TimeZoneAdjustDateTime(this.DateTime, this.TimeZone, this.IsDST, TimeZones.UTC);
 
-            DateTime converted = origin;
-            converted = DateUtil.TimeZoneAdjustDateTime(origin, this.TimeZone, this.IsDST, TimeZones.UTC);
-
-            LocalDateTime newLocalDateTimeConvertedToUtc = new LocalDateTime(converted, TimeZones.UTC, false);
-
-            return newLocalDateTimeConvertedToUtc;
+            return new LocalDateTime(converted, TimeZones.UTC, false);
         }
 
         /// <summary>
@@ -449,9 +444,7 @@ namespace DateTimeZone
 
             // A zero value returns before this point, so the DST work below runs only for a real
             // change.
-            DayFraction offset = new DayFraction(days);
-            TimeSpan offsetDays = offset.GetTimeSpan();
-            int plusDays = offsetDays.Days;
+            int plusDays = new DayFraction(days).GetTimeSpan().Days;
             double remainingDays = days - plusDays;
 
             bool isDst = IsDST;
@@ -487,8 +480,7 @@ namespace DateTimeZone
 
                 if (remainingDays != 0)
                 {
-                    DayFraction day = new DayFraction(remainingDays);
-                    TimeSpan timeSpan = day.GetTimeSpan();
+                    TimeSpan timeSpan = new DayFraction(remainingDays).GetTimeSpan();
 
                     DateTime oldTime2 = newLocalDateTime.GetDateTime();
                     // The hour skipped at DST start must not be counted twice. The remainder loses
@@ -496,7 +488,7 @@ namespace DateTimeZone
                     // into DST, and either an hour was already added or the result lies within 61
                     // minutes after dstStart.
                     if ((this.IsDST != isDst) &&
-                        (isDst != false) &&
+                        isDst &&
                         ((addedOneHour) ||
                         ((dstStart < oldTime2) &&
                         (oldTime2 < (dstStart.AddHours(1).AddMinutes(1)))))
@@ -538,8 +530,7 @@ namespace DateTimeZone
                             // one hour.
                             if (newLocalDateTime.GetDateTime() < oldTime.AddDays(days)) // adjust standard time
                             {
-                                DateTime temp = newLocalDateTime.GetDateTime().AddHours(1);
-                                newLocalDateTime = new LocalDateTime(temp, this.TimeZone, isDst);
+                                newLocalDateTime = new LocalDateTime(newLocalDateTime.GetDateTime().AddHours(1), this.TimeZone, isDst);
                             }
                             break;
                     }
@@ -588,13 +579,9 @@ namespace DateTimeZone
             if (months == 0)
                 return this; // nothing to do, avoids overhead
 
-            DateTime current = this.DateTime;
             // DateTime.AddMonths clamps the day to the target month. Example: January 31 plus one
             // month gives the last day of February.
-            DateTime modified = current.AddMonths(months);
-            LocalDateTime returnValue = AddMonthOrYearHelper(modified);
-
-            return returnValue;
+            return AddMonthOrYearHelper(this.DateTime.AddMonths(months));
         }
 
         public LocalDateTime AddYearsToLocalDateTime(int years)
@@ -602,11 +589,7 @@ namespace DateTimeZone
             if (years == 0)
                 return this; // nothing to do, avoids overhead
 
-            DateTime current = this.DateTime;
-            DateTime modified = current.AddYears(years);
-            LocalDateTime returnValue = AddMonthOrYearHelper(modified);
-
-            return returnValue;
+            return AddMonthOrYearHelper(this.DateTime.AddYears(years));
         }
 
         /// <summary>
@@ -632,10 +615,9 @@ namespace DateTimeZone
             else
                 isDst = IsBetweenDstBorders(modified, dstStart, dstEnd);
 
-            LocalDateTime returnValue = new LocalDateTime(modified,
-                                                                           this.TimeZone,
-                                                                           isDst);
-            return returnValue;
+            return new LocalDateTime(modified,
+                                     this.TimeZone,
+                                     isDst);
         }
 
 
@@ -805,9 +787,7 @@ namespace DateTimeZone
         {
             get
             {
-                DateTime current = DateTime.UtcNow;
-
-                current = current.ToLocalTime();
+                DateTime current = DateTime.UtcNow.ToLocalTime();
                 // The ticks constructor reads the time as system local time and infers the zone
                 // from system settings.
                 return new LocalDateTime(current.Ticks);
@@ -973,9 +953,7 @@ namespace DateTimeZone
             if (value == 0)
                 return this;
 
-            TimeSpan ticks = new TimeSpan(value);
-
-            return AddTimeSpan(ticks);
+            return AddTimeSpan(new TimeSpan(value));
         }
 
         /// <summary>
@@ -1042,23 +1020,17 @@ namespace DateTimeZone
             {
                 if (value is UtcDateTime)
                 {
-                    UtcDateTime thisUtc = this.ConvertToUTC();
-                    DateTime thisUtcDateTime = thisUtc.GetDateTime();
-                    return thisUtcDateTime.CompareTo(((UtcDateTime)value).GetDateTime());
+                    return ConvertToUTC().GetDateTime().CompareTo(((UtcDateTime)value).GetDateTime());
                 }
 
                 if (value is CetDateTime)
                 {
-                    UtcDateTime thisUtc = this.ConvertToUTC();
-                    DateTime thisUtcDateTime = thisUtc.GetDateTime();
-                    return thisUtcDateTime.CompareTo(((CetDateTime)value).ConvertToUTC().GetDateTime());
+                    return ConvertToUTC().GetDateTime().CompareTo(((CetDateTime)value).ConvertToUTC().GetDateTime());
                 }
 
                 if (value is LocalDateTime)
                 {
-                    UtcDateTime thisUtc = this.ConvertToUTC();
-                    DateTime thisUtcDateTime = thisUtc.GetDateTime();
-                    return thisUtcDateTime.CompareTo(((LocalDateTime)value).ConvertToUTC().GetDateTime());
+                    return ConvertToUTC().GetDateTime().CompareTo(((LocalDateTime)value).ConvertToUTC().GetDateTime());
                 }
             }
             return -1;
@@ -1090,9 +1062,7 @@ namespace DateTimeZone
                 if (((LocalDateTime)value).IsNull)
                     return false;
 
-                UtcDateTime thisUtc = this.ConvertToUTC();
-                DateTime thisUtcDateTime = thisUtc.GetDateTime();
-                return thisUtcDateTime.Equals(((LocalDateTime)value).ConvertToUTC().GetDateTime());
+                return ConvertToUTC().GetDateTime().Equals(((LocalDateTime)value).ConvertToUTC().GetDateTime());
             }
             else
                 return false;
@@ -1287,8 +1257,7 @@ namespace DateTimeZone
         {
             get
             {
-                DateTime netDateTimeNow = DateTime.UtcNow;
-                netDateTimeNow = netDateTimeNow.ToLocalTime();
+                DateTime netDateTimeNow = DateTime.UtcNow.ToLocalTime();
                 // Local wall clock from the current UTC instant. The zone is inferred by the ticks
                 // constructor.
                 return new LocalDateTime(netDateTimeNow.Ticks);

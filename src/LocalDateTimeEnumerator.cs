@@ -58,8 +58,7 @@ namespace DateTimeZone
         isSummerTime = IsDst();    
       }  
       
-      LocalDateTime localTime = new LocalDateTime(base.Current, this.TimeZone, isSummerTime);
-      return localTime;
+      return new LocalDateTime(base.Current, this.TimeZone, isSummerTime);
     }
   }
 }

@@ -257,8 +257,7 @@ namespace DateTimeZone
     private string GetHasDST()
     {
       // bool.ToString gives "True" or "False", so it is lowercased to match the C# literal.
-      var str = HasDST.ToString();
-      return str.ToLower();
+      return HasDST.ToString().ToLower();
     }
 
     /// <summary>

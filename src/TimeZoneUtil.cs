@@ -147,8 +147,7 @@ namespace DateTimeZone
 
         public static string GetDefaultTimeZoneId(string alias, int utcHourOffset, int utcMinuteOffset)
         {
-            TimeZone zone = GetDefaultTimeZone(alias, utcHourOffset, utcMinuteOffset);
-            return zone.CanonicalID;
+            return GetDefaultTimeZone(alias, utcHourOffset, utcMinuteOffset).CanonicalID;
         }
 
         #region Cached time operations (may change)

@@ -40,11 +40,6 @@ namespace DateTimeZone
 		}
 
 		public UtcDateTime(DateTime localDateTime) {
-			// This result is always replaced by the assignment below, so the Kind check has no
-			// effect on the stored value.
-			if (localDateTime.Kind == DateTimeKind.Utc) {
-				dateTime = new LocalDateTime(localDateTime, TimeZones.UTC, false);
-			}
 			// A local DateTime is moved to UTC; an unspecified one keeps its ticks and is read as
 			// UTC without any offset being applied.
 			dateTime = new LocalDateTime(ConvertToUTC(localDateTime), timeZone, false);

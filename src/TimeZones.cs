@@ -16,7 +16,7 @@ namespace DateTimeZone
         /// <summary>
         /// The "Etc/GMT+N" names use the inverted sign of the POSIX convention. "+12" means twelve
         /// hours behind UTC, so the offset is -12.0. Every Etc/GMT+N entry down to GMT+1 carries a
-        /// negative offset, and every Etc/GMT-N entry from line 26 on carries a positive one. Keep
+        /// negative offset, and every Etc/GMT-N entry from Etc/GMT-1 on carries a positive one. Keep
         /// the string and the number opposite in sign when adding entries.
         /// </summary>
         public static readonly TimeZone Etc__GMT__12 = new TimeZone(-12.0, "Etc/GMT+12", "", "", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
@@ -132,7 +132,7 @@ namespace DateTimeZone
         public static readonly TimeZone America__Boise = new TimeZone(-7.0, "America/Boise", "", "Etc/GMT+7", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
         /// <summary>
         /// The end month here is 10 (first Sunday of October), not the month 11 used by the US rows
-        /// at lines 13 to 17. Rows sharing a start rule can still differ in their end month, so
+        /// Etc/GMT+8 to Etc/GMT+4. Rows sharing a start rule can still differ in their end month, so
         /// compare both rules when matching zones.
         /// </summary>
         public static readonly TimeZone America__Cambridge_Bay = new TimeZone(-7.0, "America/Cambridge_Bay", "", "Etc/GMT+7", DayOccurrenceInMonth.Second, System.DayOfWeek.Sunday, 3, 2, 0, DayOccurrenceInMonth.First, System.DayOfWeek.Sunday, 10, 2, 0, true);
@@ -163,7 +163,7 @@ namespace DateTimeZone
         public static readonly TimeZone America__Cancun = new TimeZone(-6.0, "America/Cancun", "", "Etc/GMT+6", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
         /// <summary>
         /// Start is the second Sunday of month 3 at hour 2, end is the first Sunday of month 10 at
-        /// hour 2. This differs from the month 11 end in the Etc/GMT+6 row at line 15, which this
+        /// hour 2. This differs from the month 11 end in the Etc/GMT+6 row, which this
         /// row names as its related zone. Related zones are not required to share rules.
         /// </summary>
         public static readonly TimeZone America__Chicago = new TimeZone(-6.0, "America/Chicago", "US/Central", "Etc/GMT+6", DayOccurrenceInMonth.Second, System.DayOfWeek.Sunday, 3, 2, 0, DayOccurrenceInMonth.First, System.DayOfWeek.Sunday, 10, 2, 0, true);
@@ -189,7 +189,7 @@ namespace DateTimeZone
         public static readonly TimeZone America__Winnipeg = new TimeZone(-6.0, "America/Winnipeg", "Canada/Central", "Etc/GMT+6", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
         /// <summary>
         /// The combined standard/daylight name here carries a rule with the flag true, while the
-        /// similar names at lines 62, 76 and 129 carry none. Each such row has to be checked on its
+        /// similar names PST8PDT, MST7MDT and EST5EDT carry none. Each such row has to be checked on its
         /// own.
         /// </summary>
         public static readonly TimeZone CST6CDT = new TimeZone(-6.0, "CST6CDT", "", "Etc/GMT+6", DayOccurrenceInMonth.Second, System.DayOfWeek.Sunday, 3, 2, 0, DayOccurrenceInMonth.First, System.DayOfWeek.Sunday, 10, 2, 0, true);
@@ -310,7 +310,7 @@ namespace DateTimeZone
         public static readonly TimeZone Atlantic__Cape_Verde = new TimeZone(-1.0, "Atlantic/Cape_Verde", "", "Etc/GMT+1", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
         /// <summary>
         /// Africa and Atlantic rows at offset 0.0 point to "Etc/GMT" rather than "UTC". Resolving
-        /// the related zone of these rows lands on the row at line 21, not the one at line 23.
+        /// the related zone of these rows lands on the Etc/GMT row, not the UTC one.
         /// </summary>
         public static readonly TimeZone Africa__Abidjan = new TimeZone(0.0, "Africa/Abidjan", "", "Etc/GMT", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
         public static readonly TimeZone Africa__Accra = new TimeZone(0.0, "Africa/Accra", "", "Etc/GMT", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
@@ -335,8 +335,8 @@ namespace DateTimeZone
         public static readonly TimeZone Atlantic__St_Helena = new TimeZone(0.0, "Atlantic/St_Helena", "", "Etc/GMT", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 0, 0, 0, false);
         /// <summary>
         /// Start is hour 1, not hour 2 as in the offset 1.0 rows. The hours line up in UTC: hour 1
-        /// at offset 0 and hour 2 at offset 1 are both 01:00 UTC. The end hours of 2 here and 3 at
-        /// line 235 also match once the extra daylight hour is counted: 2 at offset 1 and 3 at
+        /// at offset 0 and hour 2 at offset 1 are both 01:00 UTC. The end hours of 2 here and 3 in
+        /// the CET row also match once the extra daylight hour is counted: 2 at offset 1 and 3 at
         /// offset 2 are both 01:00 UTC.
         /// </summary>
         public static readonly TimeZone Europe__Dublin = new TimeZone(0.0, "Europe/Dublin", "Eire", "GMT", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 3, 1, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 10, 2, 0, true);
@@ -569,8 +569,9 @@ namespace DateTimeZone
         /// </summary>
         public static readonly TimeZone Australia__Darwin = new TimeZone(9.5, "Australia/Darwin", "Australia/North", "", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 10, 2, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 3, 3, 0, false);
         /// <summary>
-        /// The rule fields are filled and the flag is false, as at line 390. The same pattern
-        /// repeats at lines 394 and 397 to 399.
+        /// The rule fields are filled and the flag is false, as in the Australia/Darwin row.
+        /// The same pattern repeats in Australia/Lindeman and from Antarctica/DumontDUrville to
+        /// Asia/Vladivostok.
         /// </summary>
         public static readonly TimeZone Australia__Brisbane = new TimeZone(10.0, "Australia/Brisbane", "Australia/Queensland", "Etc/GMT-10", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 10, 2, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 3, 3, 0, false);
         public static readonly TimeZone Australia__Currie = new TimeZone(10.0, "Australia/Currie", "", "Etc/GMT-10", DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 10, 2, 0, DayOccurrenceInMonth.Last, System.DayOfWeek.Sunday, 3, 3, 0, true);

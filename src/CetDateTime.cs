@@ -214,17 +214,15 @@ namespace DateTimeZone {
         /// are compared by their CET wall-clock DateTime.
         /// </summary>
         public int CompareTo(object value) {
-            if (value is CetDateTime || value is UtcDateTime || value is LocalDateTime) {
-                if (value is UtcDateTime) {
-                    return ConvertToUTC().GetDateTime().CompareTo(((UtcDateTime)value).GetDateTime());
+            if (value is UtcDateTime) {
+                return ConvertToUTC().GetDateTime().CompareTo(((UtcDateTime)value).GetDateTime());
+            } else {
+                if (value is CetDateTime) {
+                    return GetDateTime().CompareTo(((CetDateTime)value).GetDateTime());
                 } else {
-                    if (value is CetDateTime) {
-                        return GetDateTime().CompareTo(((CetDateTime)value).GetDateTime());
-                    } else {
-                        if (value is LocalDateTime) {
-                            return ConvertToUTC().GetDateTime().CompareTo(
-                                LocalDateTime.ConvertTo(((LocalDateTime)value), TimeZones.UTC).GetDateTime());
-                        }
+                    if (value is LocalDateTime) {
+                        return ConvertToUTC().GetDateTime().CompareTo(
+                            LocalDateTime.ConvertTo(((LocalDateTime)value), TimeZones.UTC).GetDateTime());
                     }
                 }
             }

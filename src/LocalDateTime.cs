@@ -1014,24 +1014,21 @@ namespace DateTimeZone
         /// integer - This instance is later in time than value.</returns>
         public int CompareTo(object value)
         {
-            // Anything that is not a boxed LocalDateTime, UtcDateTime or CetDateTime compares as
-            // earlier, returning -1. Boxed values are ordered by their UTC instants.
-            if (value is LocalDateTime || value is UtcDateTime || value is CetDateTime)
+            // Boxed LocalDateTime, UtcDateTime and CetDateTime values are ordered by their UTC
+            // instants. Anything else compares as earlier, returning -1.
+            if (value is UtcDateTime)
             {
-                if (value is UtcDateTime)
-                {
-                    return ConvertToUTC().GetDateTime().CompareTo(((UtcDateTime)value).GetDateTime());
-                }
+                return ConvertToUTC().GetDateTime().CompareTo(((UtcDateTime)value).GetDateTime());
+            }
 
-                if (value is CetDateTime)
-                {
-                    return ConvertToUTC().GetDateTime().CompareTo(((CetDateTime)value).ConvertToUTC().GetDateTime());
-                }
+            if (value is CetDateTime)
+            {
+                return ConvertToUTC().GetDateTime().CompareTo(((CetDateTime)value).ConvertToUTC().GetDateTime());
+            }
 
-                if (value is LocalDateTime)
-                {
-                    return ConvertToUTC().GetDateTime().CompareTo(((LocalDateTime)value).ConvertToUTC().GetDateTime());
-                }
+            if (value is LocalDateTime)
+            {
+                return ConvertToUTC().GetDateTime().CompareTo(((LocalDateTime)value).ConvertToUTC().GetDateTime());
             }
             return -1;
         }

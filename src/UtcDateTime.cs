@@ -292,16 +292,14 @@ namespace DateTimeZone
 		/// <returns>A 32-bit signed integer that indicates the lexical relationship between the two comparands.</returns>
 		public int CompareTo(object value) {
 			// Boxed UtcDateTime, CetDateTime and LocalDateTime values are compared as UTC instants.
-			if (value is UtcDateTime || value is CetDateTime || value is LocalDateTime) {
-				if (value is UtcDateTime) {
-					return GetDateTime().CompareTo(((UtcDateTime)value).GetDateTime());
+			if (value is UtcDateTime) {
+				return GetDateTime().CompareTo(((UtcDateTime)value).GetDateTime());
+			} else {
+				if (value is CetDateTime) {
+					return GetDateTime().CompareTo(((CetDateTime)value).ConvertToUTC().GetDateTime());
 				} else {
-					if (value is CetDateTime) {
-						return GetDateTime().CompareTo(((CetDateTime)value).ConvertToUTC().GetDateTime());
-					} else {
-						if (value is LocalDateTime) {
-							return GetDateTime().CompareTo(((LocalDateTime)value).ConvertToUTC().GetDateTime());
-						}
+					if (value is LocalDateTime) {
+						return GetDateTime().CompareTo(((LocalDateTime)value).ConvertToUTC().GetDateTime());
 					}
 				}
 			}

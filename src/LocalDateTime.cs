@@ -464,7 +464,7 @@ namespace DateTimeZone
 
                 // test whether the adding of days replaced the time 
                 // with another time that has DST
-                if ((this.TimeZone.HasDST) && (newTime.Hour < 4))
+                if (newTime.Hour < 4)
                 {
                     newTime = AdjustForDSTForDailyAdditions(newTime, dstStart, dstEnd, ref isDst, ref addedOneHour);
                 }
@@ -608,7 +608,7 @@ namespace DateTimeZone
             // with another time that has DST
             bool isDst = this.IsDST;
             bool addedOneHour = false;
-            if ((this.TimeZone.HasDST) && (modified.Hour < 4))
+            if (modified.Hour < 4)
             {
                 modified = AdjustForDSTForDailyAdditions(modified, dstStart, dstEnd, ref isDst, ref addedOneHour);
             }
